@@ -293,7 +293,7 @@ namespace Alrania
             string val2 = valor.Substring(tamvalalraNia);
             dinamica = val1 + val2;
             ativacaoform = (Convert.ToInt64(valor) * 27);
-            string var = Microsoft.Win32.Registry.GetValue("HKEY_LOCAl_MACHINE\\SOFTWARE\\Alrania", "serial", "inexistente").ToString();
+            string var = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "serial", "").ToString();
             long serialtoint64;
             if (string.IsNullOrEmpty(var))
             {
