@@ -47,6 +47,7 @@ namespace Alrania
             // 
             // trackBar1
             // 
+            this.trackBar1.Maximum = 100;
             string vol = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "Volume", "inexistente").ToString();
             if (vol != "inexistente")
             {
@@ -61,7 +62,6 @@ namespace Alrania
             this.trackBar1.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
             this.trackBar1.BackColor = System.Drawing.Color.White;
             this.trackBar1.Location = new System.Drawing.Point(56, 142);
-            this.trackBar1.Maximum = 100;
             this.trackBar1.Name = "trackBar1";
             this.trackBar1.Size = new System.Drawing.Size(117, 45);
             this.trackBar1.TabIndex = 3;
