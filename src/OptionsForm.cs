@@ -206,7 +206,7 @@ namespace Alrania
                         else
                         {
                             RegistryKey RegistroVal = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania"); ;
-                            RegistroVal.SetValue("Serial", Nserie.Text.ToString());
+                            RegistroVal.SetValue("serial", Nserie.Text.ToString());
                             RegistroVal.Close();
                             this.BackgroundImage = global::Alrania.Properties.Resources.fundo_full;
                             this.Nserie.Visible = false;
