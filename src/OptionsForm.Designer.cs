@@ -48,7 +48,7 @@ namespace Alrania
             // trackBar1
             // 
             this.trackBar1.Maximum = 100;
-            string vol = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "Volume", "inexistente").ToString();
+            string vol = (Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "Volume", "inexistente") ?? "inexistente").ToString();
             if (vol != "inexistente")
             {
                 if (vol == "100")
@@ -70,7 +70,7 @@ namespace Alrania
             // 
             // audio
             // 
-            string aud = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "Som", "inexistente").ToString();
+            string aud = (Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "Som", "inexistente") ?? "inexistente").ToString();
             if (aud != "mudo")
             {
                 this.audio.BackgroundImage = global::Alrania.Properties.Resources.mico_audio;
@@ -216,7 +216,7 @@ namespace Alrania
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.ButtonHighlight;
             this.BackgroundImage = Alrania.Properties.Resources.fundo_free;
-            string serialquery = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "serial", "inexistente").ToString();
+            string serialquery = (Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Alrania", "serial", "inexistente") ?? "inexistente").ToString();
             System.Management.ConnectionOptions options = new System.Management.ConnectionOptions();
             System.Management.ManagementScope scope = new System.Management.ManagementScope("\\\\localhost", options);
             System.Management.ObjectQuery query = new System.Management.ObjectQuery("SELECT serialnumber FROM Win32_OperatingSystem");
