@@ -76,9 +76,16 @@ namespace Alrania
                 this.audio.TabStop = false;
                 this.audio.Tag = "MUDO";
                 trackBar1.Visible = false;
-            RegistryKey RegistroSom = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
-            RegistroSom.SetValue("Som", "mudo");
-            RegistroSom.Close();
+                try
+                {
+                    RegistryKey RegistroSom = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
+                    RegistroSom.SetValue("Som", "mudo");
+                    RegistroSom.Close();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // Without administrator rights HKLM cannot be written: the choice holds until the dialog closes.
+                }
                 trackBar1.Hide();
             }
             else
@@ -94,9 +101,16 @@ namespace Alrania
                 this.audio.TabStop = false;
                 this.audio.Tag = "SOM";
                 trackBar1.Visible = true;
-                RegistryKey RegistroSom = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
-                RegistroSom.SetValue("Som", "som");
-                RegistroSom.Close();
+                try
+                {
+                    RegistryKey RegistroSom = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
+                    RegistroSom.SetValue("Som", "som");
+                    RegistroSom.Close();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // Without administrator rights HKLM cannot be written: the choice holds until the dialog closes.
+                }
             }
             
             
@@ -118,9 +132,16 @@ namespace Alrania
         private void trackBar1_Scroll(object sender, EventArgs e)
         {
 
-            RegistryKey RegistroVol = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
-            RegistroVol.SetValue("Volume", trackBar1.Value.ToString());
-            RegistroVol.Close();
+            try
+            {
+                RegistryKey RegistroVol = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Alrania");
+                RegistroVol.SetValue("Volume", trackBar1.Value.ToString());
+                RegistroVol.Close();
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // Without administrator rights HKLM cannot be written: the choice holds until the dialog closes.
+            }
 
         }
 
