@@ -90,7 +90,7 @@ namespace Alrania
             this.audio.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.audio.TabIndex = 5;
             this.audio.TabStop = false;
-            this.audio.Click += new System.EventHandler(this.pictureBox1_Click_1);
+            this.audio.Click += new System.EventHandler(this.audio_Click);
             // 
             // info
             // 
@@ -103,7 +103,7 @@ namespace Alrania
             this.info.Size = new System.Drawing.Size(213, 35);
             this.info.TabIndex = 6;
             this.info.Text = "Para obter o número de série e\nliberar todas as cenas, acesse:";
-            this.info.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.info.TextChanged += new System.EventHandler(this.info_TextChanged);
             // 
             // registrar
             // 
@@ -135,7 +135,7 @@ namespace Alrania
             this.serial.TabStop = true;
             this.serial.Text = "www.alrania.example/serial";
             this.serial.VisitedLinkColor = System.Drawing.Color.FromArgb(((int)(((byte)(11)))), ((int)(((byte)(141)))), ((int)(((byte)(122)))));
-            this.serial.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked_1);
+            this.serial.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.serial_LinkClicked);
             // 
             // cenas25
             // 
@@ -157,7 +157,7 @@ namespace Alrania
             this.cenas40.Size = new System.Drawing.Size(14, 13);
             this.cenas40.TabIndex = 9;
             this.cenas40.UseVisualStyleBackColor = true;
-            this.cenas40.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.cenas40.CheckedChanged += new System.EventHandler(this.cenas40_CheckedChanged);
             // 
             // ativacao
             // 

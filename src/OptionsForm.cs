@@ -52,12 +52,12 @@ namespace Alrania
 
         }
 
-        private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void serial_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://www.alrania.example");
         }
 
-        private void pictureBox1_Click_1(object sender, EventArgs e)
+        private void audio_Click(object sender, EventArgs e)
         {
         
            string tag = audio.Tag.ToString();
@@ -146,12 +146,12 @@ namespace Alrania
         }
 
 
-        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        private void info_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void cenas40_CheckedChanged(object sender, EventArgs e)
         {
            
             if (ativacaoform == 0)
